@@ -7,7 +7,7 @@ using System.Xml;
 namespace Zentevik.Obtedex.TherapyDataContainers.Example
 {
     /// <summary>
-    /// Uses the library as a caller would: subclasses XMLDeviceDataDownload and runs each job.
+    /// Uses the library as a caller would: subclasses XMLDeviceDataDownload and uses each of its members.
     /// </summary>
     public static class Program
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace Zentevik.Obtedex.TherapyDataContainers.Tests
 {
     /// <summary>
-    /// Runs each job of XMLDeviceDataDownload through a caller's subclass.
+    /// Tests XMLDeviceDataDownload through a caller's subclass.
     /// </summary>
     public class XMLDeviceDataDownloadTests
     {
