@@ -110,8 +110,7 @@ namespace Zentevik.Obtedex.TherapyDataContainers.DataParsing.XmlEncorePro
             // The element is created by the given document but not appended to it, so the caller
             // must attach it. It carries only the element name, with no attributes or children. A
             // null document throws here.
-            XmlElement e = document.CreateElement("XMLDeviceDataDownload");
-            return e;
+            return document.CreateElement("XMLDeviceDataDownload");
         }
 
         #region --PTD--
